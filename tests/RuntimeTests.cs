@@ -3,6 +3,9 @@ using Android.Runtime;
 using Android.Support.V4.Text;
 using Xunit;
 
+// The stand-in host has one main looper and one clock: tests take turns with them.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
 /// <summary>The rules of the stand-in's runtime that every binding rests on.</summary>
 public class RuntimeTests
 {
