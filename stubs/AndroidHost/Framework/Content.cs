@@ -10,6 +10,8 @@ namespace Android.Content
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object {
 		readonly Context application;
+		string packageName = "";
+		Dictionary<string, PM.ActivityInfo> manifest;
 
 		/// <summary>A new application context.</summary>
 		public Context () { application = this; }
@@ -18,15 +20,60 @@ namespace Android.Content
 		public Context (Context inApplication) { application = inApplication.ApplicationContext; }
 
 		public Context ApplicationContext => application;
+
+		/// <summary>The application's package; the caller sets it.</summary>
+		public string PackageName { get => application.packageName; set => application.packageName = value; }
+
+		/// <summary>The application's manifest: each activity's ActivityInfo by its class name. The caller fills it.</summary>
+		public Dictionary<string, PM.ActivityInfo> Manifest => application.manifest ??= new Dictionary<string, PM.ActivityInfo> ();
+
+		/// <summary>The intents this context started, in order.</summary>
+		public List<Intent> StartedIntents { get; } = new List<Intent> ();
+
+		public virtual void StartActivity (Intent intent) => StartedIntents.Add (intent);
+		public virtual void StartActivities (Intent [] intents, Android.OS.Bundle options) => StartedIntents.AddRange (intents);
+	}
+
+	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
+	public class ComponentName : Java.Lang.Object {
+		public ComponentName (string packageName, string className) { PackageName = packageName; ClassName = className; }
+		public ComponentName (Context context, string className) : this (context.PackageName, className) {}
+		public ComponentName (Context context, Java.Lang.Class type) : this (context.PackageName, type.Name) {}
+
+		public string PackageName { get; }
+		public string ClassName { get; }
+	}
+
+	[Flags]
+	public enum ActivityFlags {
+		TaskOnHome = 0x00004000,
+		ClearTask = 0x00008000,
+		ClearTop = 0x04000000,
+		NewTask = 0x10000000,
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object {
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 
+		public const string ActionMain = "android.intent.action.MAIN";
+
+		public Intent () {}
 		public Intent (string action) { Action = action; }
+		public Intent (Intent original)
+		{
+			Action = original.Action;
+			Component = original.Component;
+			Flags = original.Flags;
+			extras = new Dictionary<string, object> (original.extras);
+		}
 
 		public string Action { get; set; }
+		public ComponentName Component { get; set; }
+		public ActivityFlags Flags { get; set; }
+
+		public Intent SetComponent (ComponentName component) { Component = component; return this; }
+		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 
 		public Intent PutExtra (string name, string value) { extras [name] = value; return this; }
 		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
@@ -57,5 +104,18 @@ namespace Android.Content
 
 		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceiveHandler")]
 		public abstract void OnReceive (Context context, Intent intent);
+	}
+}
+
+namespace Android.Content.PM
+{
+	/// <summary>An activity's entry in the manifest: its class name, its parent and its meta-data.</summary>
+	[Register ("android/content/pm/ActivityInfo", DoNotGenerateAcw = true)]
+	public class ActivityInfo : Java.Lang.Object {
+		public ActivityInfo (string name) { Name = name; }
+
+		public string Name { get; }
+		public string ParentActivityName { get; set; }
+		public Android.OS.Bundle MetaData { get; set; }
 	}
 }

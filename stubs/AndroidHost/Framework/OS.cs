@@ -1,6 +1,8 @@
-// Stand-in for the Android host: the main Looper's queue, which runs only when the caller pumps it.
+// Stand-in for the Android host: the main Looper's queue, which runs only when the caller pumps it,
+// the platform level that the host reports, and Bundle.
 using System;
 using System.Collections.Generic;
+using Android.Runtime;
 
 namespace Android.OS
 {
@@ -31,5 +33,20 @@ namespace Android.OS
 				ran++;
 			}
 		}
+	}
+
+	public static class Build {
+		public static class Version {
+			/// <summary>The platform level of the stand-in host (Jelly Bean MR2).</summary>
+			public const int SdkInt = 18;
+		}
+	}
+
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public class Bundle : Java.Lang.Object {
+		readonly Dictionary<string, string> strings = new Dictionary<string, string> ();
+
+		public void PutString (string key, string value) => strings [key] = value;
+		public string GetString (string key) => strings.TryGetValue (key, out var v) ? v : null;
 	}
 }

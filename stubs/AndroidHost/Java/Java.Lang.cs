@@ -119,8 +119,45 @@ namespace Java.Lang
 	}
 }
 
+namespace Java.Lang
+{
+	/// <summary>The Java class of a managed type: its Register name, else its full name.</summary>
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed class Class : Object {
+		Class (string name) { Name = name; }
+
+		public string Name { get; }
+
+		public static Class FromType (Type type)
+			=> new Class (type.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().FirstOrDefault ()?.Name.Replace ('/', '.') ?? type.FullName);
+	}
+
+	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
+	public interface IIterable : IJavaObject {
+		Java.Util.IIterator Iterator ();
+	}
+}
+
 namespace Java.Util
 {
+	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
+	public interface IIterator : IJavaObject {
+		bool HasNext ();
+		Java.Lang.Object Next ();
+	}
+
+	/// <summary>The Java side's iterator over a list, its own Java object.</summary>
+	[Register ("java/util/ArrayList$Itr", DoNotGenerateAcw = true)]
+	public sealed class ListIterator : Java.Lang.Object, IIterator {
+		readonly System.Collections.Generic.IList<Java.Lang.Object> items;
+		int next;
+
+		public ListIterator (System.Collections.Generic.IList<Java.Lang.Object> items) { this.items = items; }
+
+		public bool HasNext () => next < items.Count;
+		public Java.Lang.Object Next () => next < items.Count ? items [next++] : throw new InvalidOperationException ("java.util.NoSuchElementException");
+	}
+
 	/// <summary>A language and country, as java.util.Locale keeps them.</summary>
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
 	public sealed class Locale : Java.Lang.Object {

@@ -17,7 +17,7 @@ namespace Android.Runtime
 	}
 
 	/// <summary>Names the Java class, or the Java method, signature and connector, that a member binds.</summary>
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, AllowMultiple = false)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
 	public sealed class RegisterAttribute : Attribute {
 		public RegisterAttribute (string name) { Name = name; }
 		public RegisterAttribute (string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
@@ -190,6 +190,21 @@ namespace Android.Runtime
 			return result;
 		}
 
+		/// <summary>Copies the Java array's elements into the managed array.</summary>
+		public static void CopyArray<T> (IntPtr src, T [] dest)
+		{
+			var copy = GetArray (src, JniHandleOwnership.DoNotTransfer, typeof (T));
+			Array.Copy (copy, dest, Math.Min (copy.Length, dest.Length));
+		}
+
+		/// <summary>Copies the managed array's elements (the Java objects behind peers) into the Java array.</summary>
+		public static void CopyArray<T> (T [] src, IntPtr dest)
+		{
+			var java = (Array) Vm.Resolve (dest);
+			for (int i = 0; i < Math.Min (src.Length, java.Length); i++)
+				java.SetValue (src [i] is IJavaObject o ? Vm.Resolve (o.Handle) : src [i], i);
+		}
+
 		public static IntPtr NewLocalRef (IntPtr handle) => Vm.NewRef (Vm.Resolve (handle));
 		public static IntPtr NewGlobalRef (IntPtr handle) => Vm.NewRef (Vm.Resolve (handle));
 		public static void DeleteLocalRef (IntPtr handle) => Vm.DeleteRef (handle);
@@ -199,16 +214,7 @@ namespace Android.Runtime
 
 		public static IntPtr GetObjectClass (IntPtr handle) => Vm.NewRef (Vm.ClassOfObject (Vm.Resolve (handle)));
 
-		public static bool IsInstanceOf (IntPtr handle, IntPtr klass)
-		{
-			var obj = Vm.Resolve (handle);
-			var c = (JavaClass) Vm.Resolve (klass);
-			if (Vm.ClassOfObject (obj).Lineage ().Any (k => k.Name == c.Name))
-				return true;
-			var peer = Vm.PeerOf (obj);
-			return peer != null && peer.GetType ().GetInterfaces ().Any (i =>
-				i.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().Any (r => r.Name == c.Name));
-		}
+		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => Vm.IsInstance (Vm.Resolve (handle), ((JavaClass) Vm.Resolve (klass)).Name);
 
 		public static string GetClassNameFromInstance (IntPtr handle) => Vm.ClassOfObject (Vm.Resolve (handle)).Name.Replace ('/', '.');
 	}

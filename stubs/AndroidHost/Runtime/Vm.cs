@@ -283,6 +283,16 @@ namespace AndroidHost
 			return result;
 		}
 
+		/// <summary>Whether the object is of the named Java class or interface, or its managed peer implements that interface.</summary>
+		public static bool IsInstance (object obj, string javaName)
+		{
+			if (ClassOfObject (obj).Lineage ().Any (k => k.Name == javaName))
+				return true;
+			var peer = PeerOf (obj);
+			return peer != null && peer.GetType ().GetInterfaces ().Any (i =>
+				i.GetCustomAttributes<RegisterAttribute> (false).Any (r => r.Name == javaName));
+		}
+
 		// ---- peers ----
 
 		public static IJavaObject PeerOf (object javaObject)
