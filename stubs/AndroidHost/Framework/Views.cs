@@ -1,0 +1,38 @@
+// Stand-in for the Android host: android.view's KeyEvent and View, plain managed classes that hold
+// their state and are their own Java objects.
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	/// <summary>A key press (ActionDown) or release (ActionUp) of a key code.</summary>
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public class KeyEvent : Java.Lang.Object {
+		public const int ActionDown = 0, ActionUp = 1;
+
+		public KeyEvent (int action, int keyCode) { Action = action; KeyCode = keyCode; }
+
+		public int Action { get; }
+		public int KeyCode { get; }
+	}
+
+	/// <summary>A view inside the context that shows it.</summary>
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		public View (Context context) { Context = context; }
+
+		public Context Context { get; }
+	}
+}
+
+namespace Android.Media
+{
+	/// <summary>The lock-screen controls: the playback state and the transport flags that they show.</summary>
+	[Register ("android/media/RemoteControlClient", DoNotGenerateAcw = true)]
+	public class RemoteControlClient : Java.Lang.Object {
+		public const int PlaystateStopped = 1, PlaystatePaused = 2, PlaystatePlaying = 3;
+
+		public int PlaybackState { get; set; } = PlaystateStopped;
+		public int TransportControlFlags { get; set; }
+	}
+}
