@@ -102,4 +102,31 @@ public class AppTests
 		Assert.Throws<InvalidOperationException> (() => stack.GetPendingIntent (0, 0));
 		Assert.Empty (app.StartedIntents);
 	}
+
+	class Pages : FragmentStatePagerAdapter {
+		public readonly Fragment [] Made = { new Fragment (), new Fragment () };
+		public int Asked;
+
+		public override int Count => Made.Length;
+		public override Fragment GetItem (int position) { Asked++; return Made [position]; }
+	}
+
+	/// <summary>Plays the pager: asks the adapter's Java side for the page at a position.</summary>
+	static Fragment Page (FragmentStatePagerAdapter adapter, int position)
+	{
+		var klass = Android.Runtime.JNIEnv.FindClass ("android/support/v4/app/FragmentStatePagerAdapter");
+		var id = Android.Runtime.JNIEnv.GetMethodID (klass, "instantiateItem", "(Landroid/view/ViewGroup;I)Ljava/lang/Object;");
+		var pager = new Android.Views.ViewGroup (new Context ());
+		return Java.Lang.Object.GetObject<Fragment> (Android.Runtime.JNIEnv.CallObjectMethod (adapter.Handle, id, new Android.Runtime.JValue (pager), new Android.Runtime.JValue (position)), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Fact]
+	public void TheJavaPagerGetsItsPagesFromTheManagedAdapterOncePerPosition ()
+	{
+		var adapter = new Pages ();
+		Assert.Same (adapter.Made [1], Page (adapter, 1));
+		Assert.Same (adapter.Made [1], Page (adapter, 1));
+		Assert.Equal (1, adapter.Asked);
+		Assert.Throws<InvalidOperationException> (() => Page (adapter, 2));
+	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android host: android.view's KeyEvent and View, plain managed classes that hold
+// Stand-in for the Android host: android.view's KeyEvent, View and ViewGroup, plain managed classes that hold
 // their state and are their own Java objects.
 using Android.Content;
 using Android.Runtime;
@@ -22,6 +22,12 @@ namespace Android.Views
 		public View (Context context) { Context = context; }
 
 		public Context Context { get; }
+	}
+
+	/// <summary>A view that holds other views.</summary>
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public class ViewGroup : View {
+		public ViewGroup (Context context) : base (context) {}
 	}
 }
 
