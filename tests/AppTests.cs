@@ -129,4 +129,40 @@ public class AppTests
 		Assert.Equal (1, adapter.Asked);
 		Assert.Throws<InvalidOperationException> (() => Page (adapter, 2));
 	}
+
+	class Picker : ListFragment {
+		public string Clicked;
+
+		public override void OnListItemClick (Android.Widget.ListView l, Android.Views.View v, int position, long id)
+			=> Clicked = ((Android.Widget.ArrayAdapter) ListAdapter).Items [position] + "#" + id;
+	}
+
+	[Fact]
+	public void AListFragmentShowsItsAdapterAndItsOverrideHearsItemClicks ()
+	{
+		var fragment = new Picker ();
+		var adapter = new Android.Widget.ArrayAdapter (new [] { "red", "green", "blue" });
+		fragment.ListAdapter = adapter;
+		Assert.Same (adapter, fragment.ListView.Adapter);
+		Assert.True (fragment.ListView.Visible);
+
+		fragment.SetSelection (2);
+		Assert.Equal ((2, 2L), (fragment.SelectedItemPosition, fragment.SelectedItemId));
+		Assert.True (fragment.ListView.PerformItemClick (new Android.Views.View (null), 1, 1));
+		Assert.Equal ("green#1", fragment.Clicked);
+	}
+
+	[Fact]
+	public void AnEmptyListFragmentShowsItsEmptyTextAndNoSelection ()
+	{
+		var fragment = new ListFragment ();
+		fragment.SetEmptyText ("nothing here");
+		fragment.SetSelection (0);
+		Assert.Equal ((-1, Android.Widget.ListView.InvalidRowId), (fragment.SelectedItemPosition, fragment.SelectedItemId));
+		Assert.True (fragment.ListView.ShowsEmptyView);
+		Assert.Equal ("nothing here", ((Android.Widget.TextView) fragment.ListView.EmptyView).Text);
+		Assert.False (fragment.ListView.Visible);
+		fragment.SetListShownNoAnimation (true);
+		Assert.True (fragment.ListView.Visible);
+	}
 }

@@ -22,6 +22,7 @@ namespace Android.Views
 		public View (Context context) { Context = context; }
 
 		public Context Context { get; }
+		public bool Visible { get; set; } = true;
 	}
 
 	/// <summary>A view that holds other views.</summary>

@@ -132,6 +132,19 @@ namespace Java.Lang
 			=> new Class (type.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().FirstOrDefault ()?.Name.Replace ('/', '.') ?? type.FullName);
 	}
 
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
+	public interface ICharSequence : IJavaObject {
+	}
+
+	/// <summary>A managed string that is passed to Java as a CharSequence.</summary>
+	public sealed class String : Object, ICharSequence {
+		readonly string text;
+
+		public String (string text) { this.text = text; }
+
+		public override string ToString () => text;
+	}
+
 	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
 	public interface IIterable : IJavaObject {
 		Java.Util.IIterator Iterator ();

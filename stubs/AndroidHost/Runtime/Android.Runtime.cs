@@ -43,6 +43,11 @@ namespace Android.Runtime
 		public JValue (IJavaObject value) : this (value == null ? 0L : value.Handle.ToInt64 (), 0) {}
 	}
 
+	public static class CharSequence {
+		/// <summary>A new local reference to the text as a Java string, or zero for null.</summary>
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : JNIEnv.NewString (value.ToString ());
+	}
+
 	public static class JNINativeWrapper {
 		public static Delegate CreateDelegate (Delegate dlg) => dlg ?? throw new ArgumentNullException (nameof (dlg));
 	}

@@ -38,3 +38,71 @@ namespace AndroidHost.Support
 		}
 	}
 }
+
+namespace AndroidHost.Support
+{
+	using Android.Widget;
+
+	/// <summary>A fragment that shows a list: its list view, made on first use, with the empty text under it.</summary>
+	[JavaClass ("android/support/v4/app/ListFragment")]
+	public class ListFragmentJ : FragmentJ {
+		ListView list;
+		IListAdapter adapter;
+
+		[Java ("<init>", "()V")]
+		public ListFragmentJ () {}
+
+		ListView EnsureList ()
+		{
+			if (list != null)
+				return list;
+			list = new ListView (null) { Adapter = adapter, Visible = adapter != null };
+			list.OnItemClickListener = (view, position, id) =>
+				Vm.Invoke (this, "onListItemClick", "(Landroid/widget/ListView;Landroid/view/View;IJ)V", list, view, position, id);
+			return list;
+		}
+
+		[Java ("onListItemClick", "(Landroid/widget/ListView;Landroid/view/View;IJ)V")]
+		public void OnListItemClick (ListView l, View v, int position, long id) {}
+
+		/// <summary>Shows the list once it first has an adapter.</summary>
+		[Java ("setListAdapter", "(Landroid/widget/ListAdapter;)V")]
+		public void SetListAdapter (IListAdapter adapter)
+		{
+			bool had = this.adapter != null;
+			this.adapter = adapter;
+			EnsureList ().Adapter = adapter;
+			if (!had && adapter != null)
+				list.Visible = true;
+		}
+
+		[Java ("getListAdapter", "()Landroid/widget/ListAdapter;")]
+		public IListAdapter GetListAdapter () => adapter;
+
+		[Java ("getListView", "()Landroid/widget/ListView;")]
+		public ListView GetListView () => EnsureList ();
+
+		[Java ("setSelection", "(I)V")]
+		public void SetSelection (int position) => EnsureList ().SetSelection (position);
+
+		[Java ("getSelectedItemPosition", "()I")]
+		public int GetSelectedItemPosition () => EnsureList ().SelectedItemPosition;
+
+		[Java ("getSelectedItemId", "()J")]
+		public long GetSelectedItemId () => EnsureList ().SelectedItemId;
+
+		[Java ("setEmptyText", "(Ljava/lang/CharSequence;)V")]
+		public void SetEmptyText (string text)
+		{
+			var empty = EnsureList ().EmptyView as TextView ?? new TextView (null);
+			empty.Text = text;
+			list.EmptyView = empty;
+		}
+
+		[Java ("setListShown", "(Z)V")]
+		public void SetListShown (bool shown) => EnsureList ().Visible = shown;
+
+		[Java ("setListShownNoAnimation", "(Z)V")]
+		public void SetListShownNoAnimation (bool shown) => SetListShown (shown);
+	}
+}
