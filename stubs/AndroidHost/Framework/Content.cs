@@ -12,6 +12,7 @@ namespace Android.Content
 		readonly Context application;
 		string packageName = "";
 		Dictionary<string, PM.ActivityInfo> manifest;
+		Views.LayoutInflater inflater;
 
 		/// <summary>A new application context.</summary>
 		public Context () { application = this; }
@@ -26,6 +27,9 @@ namespace Android.Content
 
 		/// <summary>The application's manifest: each activity's ActivityInfo by its class name. The caller fills it.</summary>
 		public Dictionary<string, PM.ActivityInfo> Manifest => application.manifest ??= new Dictionary<string, PM.ActivityInfo> ();
+
+		/// <summary>The application's layout inflater; the caller registers its layouts.</summary>
+		public Views.LayoutInflater LayoutInflater => application.inflater ??= new Views.LayoutInflater (application);
 
 		/// <summary>The intents this context started, in order.</summary>
 		public List<Intent> StartedIntents { get; } = new List<Intent> ();

@@ -1,5 +1,7 @@
-// Stand-in for the Android host: android.view's KeyEvent, View and ViewGroup, plain managed classes that hold
+// Stand-in for the Android host: android.view's KeyEvent, View, ViewGroup and LayoutInflater, plain managed classes that hold
 // their state and are their own Java objects.
+using System;
+using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 
@@ -29,6 +31,19 @@ namespace Android.Views
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View {
 		public ViewGroup (Context context) : base (context) {}
+	}
+
+	/// <summary>Makes a new view for a layout id from the maker that the caller registered for it.</summary>
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public class LayoutInflater : Java.Lang.Object {
+		public LayoutInflater (Context context) { Context = context; }
+
+		public Context Context { get; }
+		public Dictionary<int, Func<Context, View>> Layouts { get; } = new Dictionary<int, Func<Context, View>> ();
+
+		public View Inflate (int resource)
+			=> Layouts.TryGetValue (resource, out var make) ? make (Context)
+				: throw new InvalidOperationException ($"android.content.res.Resources$NotFoundException: Resource ID #0x{resource:x}");
 	}
 }
 
