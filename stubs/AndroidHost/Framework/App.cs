@@ -1,4 +1,4 @@
-// Stand-in for the Android host: android.app's Activity and PendingIntent, plain managed classes
+// Stand-in for the Android host: android.app's Activity, ActionBar and PendingIntent, plain managed classes
 // that hold their state and are their own Java objects.
 using Android.Content;
 using Android.OS;
@@ -17,6 +17,10 @@ namespace Android.App
 
 		public ComponentName ComponentName { get; }
 		public Intent Intent { get; set; }
+		public ActionBar ActionBar { get; } = new ActionBar ();
+
+		/// <summary>The up indicator of the activity's theme (its homeAsUpIndicator); the caller sets it.</summary>
+		public Android.Graphics.Drawables.Drawable ThemeUpIndicator { get; set; }
 		public bool IsFinishing { get; private set; }
 
 		public virtual void Finish () => IsFinishing = true;
@@ -39,6 +43,13 @@ namespace Android.App
 
 		/// <summary>True when this activity was started from another task (any action but MAIN).</summary>
 		public virtual bool ShouldUpRecreateTask (Intent targetIntent) => Intent.Action != null && Intent.Action != Intent.ActionMain;
+	}
+
+	/// <summary>An activity's action bar: the drawable of its home (up) button and that button's description.</summary>
+	[Register ("android/app/ActionBar", DoNotGenerateAcw = true)]
+	public class ActionBar : Java.Lang.Object {
+		public Android.Graphics.Drawables.Drawable HomeAsUpIndicator { get; set; }
+		public string HomeActionContentDescription { get; set; }
 	}
 
 	/// <summary>Holds the intents, request code, flags and options that made it.</summary>

@@ -13,6 +13,7 @@ namespace Android.Content
 		string packageName = "";
 		Dictionary<string, PM.ActivityInfo> manifest;
 		Views.LayoutInflater inflater;
+		Res.Resources resources;
 
 		/// <summary>A new application context.</summary>
 		public Context () { application = this; }
@@ -27,6 +28,9 @@ namespace Android.Content
 
 		/// <summary>The application's manifest: each activity's ActivityInfo by its class name. The caller fills it.</summary>
 		public Dictionary<string, PM.ActivityInfo> Manifest => application.manifest ??= new Dictionary<string, PM.ActivityInfo> ();
+
+		/// <summary>The application's resources; the caller gives them.</summary>
+		public Res.Resources Resources => application.resources ??= new Res.Resources ();
 
 		/// <summary>The application's layout inflater; the caller registers its layouts.</summary>
 		public Views.LayoutInflater LayoutInflater => application.inflater ??= new Views.LayoutInflater (application);
@@ -121,5 +125,25 @@ namespace Android.Content.PM
 		public string Name { get; }
 		public string ParentActivityName { get; set; }
 		public Android.OS.Bundle MetaData { get; set; }
+	}
+}
+
+namespace Android.Content.Res
+{
+	/// <summary>The drawables and strings of an application, by the resource ids that the caller gives them.</summary>
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public class Resources : Java.Lang.Object {
+		public Dictionary<int, Graphics.Drawables.Drawable> Drawables { get; } = new Dictionary<int, Graphics.Drawables.Drawable> ();
+		public Dictionary<int, string> Strings { get; } = new Dictionary<int, string> ();
+
+		static InvalidOperationException NotFound (int id) => new InvalidOperationException ($"android.content.res.Resources$NotFoundException: Resource ID #0x{id:x}");
+
+		public Graphics.Drawables.Drawable GetDrawable (int id) => Drawables.TryGetValue (id, out var d) ? d : throw NotFound (id);
+		public string GetString (int id) => Strings.TryGetValue (id, out var s) ? s : throw NotFound (id);
+	}
+
+	/// <summary>A device configuration, as a configuration change hands it on.</summary>
+	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
+	public class Configuration : Java.Lang.Object {
 	}
 }

@@ -1,5 +1,6 @@
-// Stand-in for the Android host: android.view's KeyEvent, View, ViewGroup and LayoutInflater, plain managed classes that hold
-// their state and are their own Java objects.
+// Stand-in for the Android host: android.view's KeyEvent, View, ViewGroup, Gravity, MenuItem and
+// LayoutInflater, and android.R.id.home: plain managed classes that hold their state and are their
+// own Java objects.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -23,14 +24,47 @@ namespace Android.Views
 	public class View : Java.Lang.Object {
 		public View (Context context) { Context = context; }
 
+		/// <summary>The base of a binding subclass, whose Java object is made by the subclass.</summary>
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 		public Context Context { get; }
 		public bool Visible { get; set; } = true;
+
+		/// <summary>The gravity of the view's layout params inside its parent (a Gravity value).</summary>
+		public int LayoutGravity { get; set; }
 	}
 
-	/// <summary>A view that holds other views.</summary>
+	/// <summary>A view that holds other views, in the order they were added.</summary>
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View {
+		readonly List<View> children = new List<View> ();
+
 		public ViewGroup (Context context) : base (context) {}
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public int ChildCount => children.Count;
+		public View GetChildAt (int index) => children [index];
+		public void AddView (View child) => children.Add (child);
+	}
+
+	public static class Gravity {
+		public const int Left = 3, Right = 5, Start = 0x00800003, End = 0x00800005;
+
+		/// <summary>Left or Right for a gravity (its horizontal part; Start and End read left to right).</summary>
+		public static int Horizontal (int gravity) => gravity & 7;
+	}
+
+	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
+	public interface IMenuItem : IJavaObject {
+		int ItemId { get; }
+	}
+
+	/// <summary>An item of an options menu, with its id.</summary>
+	[Register ("com/android/internal/view/menu/MenuItemImpl", DoNotGenerateAcw = true)]
+	public class MenuItemImpl : Java.Lang.Object, IMenuItem {
+		public MenuItemImpl (int itemId) { ItemId = itemId; }
+
+		public int ItemId { get; }
 	}
 
 	/// <summary>Makes a new view for a layout id from the maker that the caller registered for it.</summary>
@@ -44,6 +78,16 @@ namespace Android.Views
 		public View Inflate (int resource)
 			=> Layouts.TryGetValue (resource, out var make) ? make (Context)
 				: throw new InvalidOperationException ($"android.content.res.Resources$NotFoundException: Resource ID #0x{resource:x}");
+	}
+}
+
+namespace Android
+{
+	public static class Resource {
+		public static class Id {
+			/// <summary>The id of the options menu item for the action bar's home (up) button.</summary>
+			public const int Home = 0x0102002c;
+		}
 	}
 }
 
