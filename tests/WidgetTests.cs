@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Android.OS;
 using Android.Content;
 using Android.Database;
 using Android.Runtime;
@@ -92,5 +94,160 @@ public class WidgetTests
 		Assert.Contains ("couldn't move cursor to position 3", e.Message);
 		Assert.Equal (0, adapter.Bound);
 		Assert.Equal (0L, ItemId (adapter, 3));
+	}
+
+	/// <summary>A slider: each child may be dragged sideways between 0 and 100; a released child slides back to 0.</summary>
+	class Slider : ViewDragHelper.Callback {
+		public readonly List<string> Events = new List<string> ();
+		public View Refused;
+		public ViewDragHelper Helper;
+
+		public override bool TryCaptureView (View child, int pointerId) => child != Refused;
+		public override int GetViewHorizontalDragRange (View child) => 100;
+		public override int ClampViewPositionHorizontal (View child, int left, int dx) => Math.Clamp (left, 0, 100);
+		public override void OnViewCaptured (View capturedChild, int activePointerId) => Events.Add ("captured");
+		public override void OnViewDragStateChanged (int state) => Events.Add ("state " + state);
+		public override void OnEdgeTouched (int edgeFlags, int pointerId) => Events.Add ("edge touched " + edgeFlags);
+		public override void OnEdgeDragStarted (int edgeFlags, int pointerId) => Events.Add ("edge drag " + edgeFlags);
+
+		public override void OnViewReleased (View releasedChild, float xvel, float yvel)
+		{
+			Events.Add ("released " + xvel);
+			Helper.SettleCapturedViewAt (0, releasedChild.Top);
+		}
+	}
+
+	/// <summary>A 400 by 400 parent with two 100 by 100 children, one at the left and one at x 200, and a helper for it.</summary>
+	static (ViewGroup parent, View left, View right, Slider slider) Parent ()
+	{
+		var parent = new ViewGroup (null);
+		parent.Layout (0, 0, 400, 400);
+		var left = new View (null);
+		left.Layout (0, 0, 100, 100);
+		var right = new View (null);
+		right.Layout (200, 0, 300, 100);
+		parent.AddView (left);
+		parent.AddView (right);
+		var slider = new Slider ();
+		slider.Helper = ViewDragHelper.Create (parent, slider);
+		return (parent, left, right, slider);
+	}
+
+	static MotionEvent Touch (int action, float x, float y, long time) => MotionEvent.Obtain (0, time, action, x, y, 0);
+
+	[Fact]
+	public void ADraggedChildMovesWithinItsClampAndSettlesBackWhenReleased ()
+	{
+		var (_, left, right, slider) = Parent ();
+		var helper = slider.Helper;
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionDown, 50, 50, 0));
+		Assert.Same (left, helper.CapturedView);
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionMove, 70, 50, 10));
+		Assert.Equal (20, left.Left);
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionMove, 300, 50, 20));
+		Assert.Equal (100, left.Left);
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionUp, 300, 50, 30));
+		Assert.Equal (ViewDragHelper.StateSettling, helper.ViewDragState);
+
+		SystemClock.Advance (100);
+		Assert.True (helper.ContinueSettling (false));
+		Assert.Equal (50, left.Left);
+		SystemClock.Advance (100);
+		Assert.False (helper.ContinueSettling (false));
+		Assert.Equal ((0, 200), (left.Left, right.Left));
+		Assert.Equal (new [] { "captured", "state 1", "released 23000", "state 2", "state 0" }, slider.Events);
+	}
+
+	[Fact]
+	public void ARefusedChildStaysAndSettlingNeedsARelease ()
+	{
+		var (_, left, right, slider) = Parent ();
+		var helper = slider.Helper;
+		slider.Refused = left;
+		Assert.False (helper.ShouldInterceptTouchEvent (Touch (MotionEvent.ActionDown, 50, 50, 0)));
+		Assert.False (helper.ShouldInterceptTouchEvent (Touch (MotionEvent.ActionMove, 90, 50, 10)));
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionMove, 90, 50, 10));
+		Assert.Equal ((0, ViewDragHelper.StateIdle), (left.Left, helper.ViewDragState));
+		Assert.Null (helper.CapturedView);
+		Assert.Throws<InvalidOperationException> (() => helper.SettleCapturedViewAt (0, 0));
+
+		Assert.True (helper.SmoothSlideViewTo (right, 300, 0));
+		helper.Abort ();
+		Assert.Equal ((300, ViewDragHelper.StateIdle), (right.Left, helper.ViewDragState));
+	}
+
+	[Fact]
+	public void AnEdgeTouchIsReportedAndAMoveAwayFromTheEdgeStartsAnEdgeDrag ()
+	{
+		var (_, _, _, slider) = Parent ();
+		var helper = slider.Helper;
+		helper.SetEdgeTrackingEnabled (ViewDragHelper.EdgeLeft);
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionDown, 5, 300, 0));
+		Assert.True (helper.IsEdgeTouched (ViewDragHelper.EdgeLeft));
+		Assert.False (helper.IsEdgeTouched (ViewDragHelper.EdgeRight));
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionMove, 40, 305, 10));
+		Assert.Equal (new [] { "edge touched 1", "edge drag 1" }, slider.Events);
+		helper.ProcessTouchEvent (Touch (MotionEvent.ActionUp, 40, 305, 20));
+		Assert.False (helper.IsEdgeTouched (ViewDragHelper.EdgeLeft));
+	}
+
+	/// <summary>A list of 1000 pixels of rows, shown by a target 400 high: the helper scrolls it.</summary>
+	class ListScroller : AutoScrollHelper {
+		public int ScrollY;
+
+		public ListScroller (View target) : base (target) {}
+
+		public override bool CanTargetScrollHorizontally (int direction) => false;
+		public override bool CanTargetScrollVertically (int direction) => direction > 0 ? ScrollY < 1000 : ScrollY > 0;
+		public override void ScrollTargetBy (int deltaX, int deltaY) => ScrollY = Math.Clamp (ScrollY + deltaY, 0, 1000);
+	}
+
+	static (View target, ListScroller scroller) List ()
+	{
+		var target = new View (null);
+		target.Layout (0, 0, 100, 400);
+		var scroller = new ListScroller (target);
+		target.SetOnTouchListener (scroller);
+		return (target, scroller);
+	}
+
+	/// <summary>Runs the main looper's frames 16 ms apart, as the display would, until none is queued; says how many ran.</summary>
+	static int Frames (int most = 100)
+	{
+		int frames = 0;
+		while (frames < most && Looper.MainLooper.RunFrame () > 0) {
+			SystemClock.Advance (16);
+			frames++;
+		}
+		return frames;
+	}
+
+	[Fact]
+	public void ATouchNearTheBottomEdgeScrollsTheTargetUntilTheTouchEnds ()
+	{
+		var (target, scroller) = List ();
+		scroller.SetEnabled (true).SetExclusive (true).SetRampUpDuration (100).SetRampDownDuration (100);
+		Assert.True (target.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEvent.ActionDown, 50, 390, 0)));
+		Assert.Equal (20, Frames (20));
+		int scrolled = scroller.ScrollY;
+		Assert.InRange (scrolled, 50, 150);
+
+		target.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEvent.ActionUp, 50, 390, 0));
+		Assert.InRange (Frames (), 2, 10);
+		Assert.InRange (scroller.ScrollY, scrolled + 1, scrolled + 40);
+	}
+
+	[Fact]
+	public void NoScrollWhenTheHelperIsDisabledOrTheTargetCanNotScrollFurther ()
+	{
+		var (target, scroller) = List ();
+		Assert.False (target.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEvent.ActionDown, 50, 390, 0)));
+		Assert.Equal (0, Frames ());
+
+		scroller.SetEnabled (true);
+		scroller.ScrollY = 1000;
+		target.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEvent.ActionDown, 50, 390, 0));
+		Assert.Equal (0, Frames ());
+		Assert.Equal (1000, scroller.ScrollY);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Android host: the main Looper's queue, which runs only when the caller pumps it,
-// the platform level that the host reports, and Bundle.
+// the clock, the platform level that the host reports, and Bundle.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -18,6 +18,21 @@ namespace Android.OS
 				queue.Enqueue (work);
 		}
 
+		/// <summary>Runs only what is queued now, as one frame: what that work queues waits for the next frame.</summary>
+		public int RunFrame ()
+		{
+			int count;
+			lock (queue)
+				count = queue.Count;
+			for (int i = 0; i < count; i++) {
+				Action work;
+				lock (queue)
+					work = queue.Dequeue ();
+				work ();
+			}
+			return count;
+		}
+
 		/// <summary>Runs what is queued, including what that work queues, and says how much ran.</summary>
 		public int RunPending ()
 		{
@@ -33,6 +48,14 @@ namespace Android.OS
 				ran++;
 			}
 		}
+	}
+
+	/// <summary>The host's clock: it stands still until the caller moves it.</summary>
+	public static class SystemClock {
+		static long now;
+
+		public static long UptimeMillis () => System.Threading.Interlocked.Read (ref now);
+		public static void Advance (long millis) => System.Threading.Interlocked.Add (ref now, millis);
 	}
 
 	public static class Build {

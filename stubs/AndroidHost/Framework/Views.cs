@@ -1,6 +1,6 @@
-// Stand-in for the Android host: android.view's KeyEvent, View, ViewGroup, Gravity, MenuItem and
-// LayoutInflater, and android.R.id.home: plain managed classes that hold their state and are their
-// own Java objects.
+// Stand-in for the Android host: android.view's KeyEvent, View, ViewGroup, MotionEvent, Gravity,
+// MenuItem and LayoutInflater, and android.R.id.home: plain managed classes that hold their state
+// and are their own Java objects.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -19,9 +19,17 @@ namespace Android.Views
 		public int KeyCode { get; }
 	}
 
-	/// <summary>A view inside the context that shows it.</summary>
+	/// <summary>
+	/// A view inside the context that shows it, with its bounds in its parent (left, top, width and
+	/// height) and a touch listener.
+	/// </summary>
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		public interface IOnTouchListener : IJavaObject {
+			bool OnTouch (View v, MotionEvent e);
+		}
+
 		public View (Context context) { Context = context; }
 
 		/// <summary>The base of a binding subclass, whose Java object is made by the subclass.</summary>
@@ -32,9 +40,33 @@ namespace Android.Views
 
 		/// <summary>The gravity of the view's layout params inside its parent (a Gravity value).</summary>
 		public int LayoutGravity { get; set; }
+
+		public int Left { get; private set; }
+		public int Top { get; private set; }
+		public int Width { get; private set; }
+		public int Height { get; private set; }
+		public int Right => Left + Width;
+		public int Bottom => Top + Height;
+
+		public void Layout (int left, int top, int right, int bottom) { Left = left; Top = top; Width = right - left; Height = bottom - top; }
+		public void OffsetLeftAndRight (int offset) => Left += offset;
+		public void OffsetTopAndBottom (int offset) => Top += offset;
+
+		public IOnTouchListener OnTouchListener { get; private set; }
+		public void SetOnTouchListener (IOnTouchListener listener) => OnTouchListener = listener;
+
+		/// <summary>Hands a touch to the listener; true when it took it.</summary>
+		public bool DispatchTouchEvent (MotionEvent e) => OnTouchListener != null && OnTouchListener.OnTouch (this, e);
+
+		/// <summary>Runs a Java Runnable on the main looper's next pump.</summary>
+		public bool Post (object runnable)
+		{
+			Android.OS.Looper.MainLooper.Post (() => AndroidHost.Vm.Invoke (runnable, "run", "()V"));
+			return true;
+		}
 	}
 
-	/// <summary>A view that holds other views, in the order they were added.</summary>
+	/// <summary>A view that holds other views, in the order they were added (the last on top).</summary>
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View {
 		readonly List<View> children = new List<View> ();
@@ -45,6 +77,28 @@ namespace Android.Views
 		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => children [index];
 		public void AddView (View child) => children.Add (child);
+	}
+
+	/// <summary>A touch: its action, where it is in the view's coordinates, its pointer and when it happened.</summary>
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed class MotionEvent : Java.Lang.Object {
+		public const int ActionDown = 0, ActionUp = 1, ActionMove = 2, ActionCancel = 3;
+
+		MotionEvent () {}
+
+		public static MotionEvent Obtain (long downTime, long eventTime, int action, float x, float y, int metaState)
+			=> new MotionEvent { DownTime = downTime, EventTime = eventTime, Action = action, X = x, Y = y };
+
+		public int Action { get; private set; }
+		public float X { get; private set; }
+		public float Y { get; private set; }
+		public long DownTime { get; private set; }
+		public long EventTime { get; private set; }
+
+		/// <summary>One pointer, id 0.</summary>
+		public int PointerCount => 1;
+		public int GetPointerId (int pointerIndex) => 0;
+		public int FindPointerIndex (int pointerId) => pointerId == 0 ? 0 : -1;
 	}
 
 	public static class Gravity {

@@ -145,6 +145,11 @@ namespace Java.Lang
 		public override string ToString () => text;
 	}
 
+	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+	public interface IRunnable : IJavaObject {
+		void Run ();
+	}
+
 	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
 	public interface IIterable : IJavaObject {
 		Java.Util.IIterator Iterator ();
