@@ -148,8 +148,11 @@ namespace AndroidHost.Support
 		{
 			if (!IsPointerDown (pointerId))
 				return false;
-			float dx = lastX - initialX, dy = lastY - initialY;
-			bool horizontal = (directions & DirectionHorizontal) != 0, vertical = (directions & DirectionVertical) != 0;
+			return PastSlop ((directions & DirectionHorizontal) != 0, (directions & DirectionVertical) != 0, lastX - initialX, lastY - initialY);
+		}
+
+		bool PastSlop (bool horizontal, bool vertical, float dx, float dy)
+		{
 			if (horizontal && vertical)
 				return dx * dx + dy * dy > touchSlop * touchSlop;
 			return horizontal ? Math.Abs (dx) > touchSlop : vertical && Math.Abs (dy) > touchSlop;
@@ -160,11 +163,8 @@ namespace AndroidHost.Support
 		{
 			if (child == null)
 				return false;
-			bool horizontal = Ask<int> ("getViewHorizontalDragRange", "(Landroid/view/View;)I", child) > 0;
-			bool vertical = Ask<int> ("getViewVerticalDragRange", "(Landroid/view/View;)I", child) > 0;
-			if (horizontal && vertical)
-				return dx * dx + dy * dy > touchSlop * touchSlop;
-			return horizontal ? Math.Abs (dx) > touchSlop : vertical && Math.Abs (dy) > touchSlop;
+			return PastSlop (Ask<int> ("getViewHorizontalDragRange", "(Landroid/view/View;)I", child) > 0,
+				Ask<int> ("getViewVerticalDragRange", "(Landroid/view/View;)I", child) > 0, dx, dy);
 		}
 
 		int EdgesAt (float x, float y)
