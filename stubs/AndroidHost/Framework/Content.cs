@@ -136,7 +136,7 @@ namespace Android.Content.Res
 		public Dictionary<int, Graphics.Drawables.Drawable> Drawables { get; } = new Dictionary<int, Graphics.Drawables.Drawable> ();
 		public Dictionary<int, string> Strings { get; } = new Dictionary<int, string> ();
 
-		static InvalidOperationException NotFound (int id) => new InvalidOperationException ($"android.content.res.Resources$NotFoundException: Resource ID #0x{id:x}");
+		internal static InvalidOperationException NotFound (int id) => new InvalidOperationException ($"android.content.res.Resources$NotFoundException: Resource ID #0x{id:x}");
 
 		public Graphics.Drawables.Drawable GetDrawable (int id) => Drawables.TryGetValue (id, out var d) ? d : throw NotFound (id);
 		public string GetString (int id) => Strings.TryGetValue (id, out var s) ? s : throw NotFound (id);

@@ -24,12 +24,8 @@ namespace Android.OS
 			int count;
 			lock (queue)
 				count = queue.Count;
-			for (int i = 0; i < count; i++) {
-				Action work;
-				lock (queue)
-					work = queue.Dequeue ();
-				work ();
-			}
+			for (int i = 0; i < count; i++)
+				RunNext ();
 			return count;
 		}
 
@@ -37,16 +33,22 @@ namespace Android.OS
 		public int RunPending ()
 		{
 			int ran = 0;
-			while (true) {
-				Action work;
-				lock (queue) {
-					if (queue.Count == 0)
-						return ran;
-					work = queue.Dequeue ();
-				}
-				work ();
+			while (RunNext ())
 				ran++;
+			return ran;
+		}
+
+		/// <summary>Runs the work at the head of the queue, if there is any.</summary>
+		bool RunNext ()
+		{
+			Action work;
+			lock (queue) {
+				if (queue.Count == 0)
+					return false;
+				work = queue.Dequeue ();
 			}
+			work ();
+			return true;
 		}
 	}
 

@@ -96,13 +96,11 @@ namespace Android.Views
 		public long EventTime { get; private set; }
 
 		/// <summary>One pointer, id 0.</summary>
-		public int PointerCount => 1;
 		public int GetPointerId (int pointerIndex) => 0;
-		public int FindPointerIndex (int pointerId) => pointerId == 0 ? 0 : -1;
 	}
 
 	public static class Gravity {
-		public const int Left = 3, Right = 5, Start = 0x00800003, End = 0x00800005;
+		public const int Left = 3, Right = 5, Start = 0x00800003;
 
 		/// <summary>Left or Right for a gravity (its horizontal part; Start and End read left to right).</summary>
 		public static int Horizontal (int gravity) => gravity & 7;
@@ -131,7 +129,7 @@ namespace Android.Views
 
 		public View Inflate (int resource)
 			=> Layouts.TryGetValue (resource, out var make) ? make (Context)
-				: throw new InvalidOperationException ($"android.content.res.Resources$NotFoundException: Resource ID #0x{resource:x}");
+				: throw Content.Res.Resources.NotFound (resource);
 	}
 }
 

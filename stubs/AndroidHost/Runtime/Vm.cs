@@ -244,7 +244,7 @@ namespace AndroidHost
 				return CallNative (connector, target, sig, args);
 			var body = FindBody (ClassOfObject (target), name, sig, false);
 			if (body == null)
-				throw new InvalidOperationException ($"java.lang.AbstractMethodError: {name}{sig} in {ClassOfObject (target).Name}");
+				throw AbstractMethodError (name + sig, ClassOfObject (target).Name);
 			return RunBody (body, target, args);
 		}
 
@@ -254,9 +254,12 @@ namespace AndroidHost
 				return RunBody (m.Body, null, args);
 			var body = m.Body.IsAbstract ? null : m.Body;
 			if (body == null)
-				throw new InvalidOperationException ($"java.lang.AbstractMethodError: {m.Name}{m.Signature} in {m.Class.Name}");
+				throw AbstractMethodError (m.Name + m.Signature, m.Class.Name);
 			return RunBody (body, target, args);
 		}
+
+		/// <summary>What a call of a Java method that has no body throws.</summary>
+		public static Exception AbstractMethodError (string method, string className) => new InvalidOperationException ($"java.lang.AbstractMethodError: {method} in {className}");
 
 		/// <summary>Typed form of Invoke for the Java side's own calls.</summary>
 		public static T Call<T> (object target, string name, string sig, params object [] args) => (T) Invoke (target, name, sig, args);

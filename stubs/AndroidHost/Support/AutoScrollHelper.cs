@@ -12,7 +12,7 @@ namespace AndroidHost.Support
 	[JavaClass ("android/support/v4/widget/AutoScrollHelper")]
 	public class AutoScrollHelperJ : JavaObject {
 		public const int EdgeTypeInside = 0, EdgeTypeInsideExtend = 1, EdgeTypeOutside = 2;
-		public const float NoMax = float.MaxValue, NoMin = 0, RelativeUnspecified = 0;
+		public const float NoMax = float.MaxValue, NoMin = 0;
 		const int Horizontal = 0, Vertical = 1;
 
 		readonly View target;

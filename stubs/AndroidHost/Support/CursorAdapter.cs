@@ -18,7 +18,7 @@ namespace AndroidHost.Support
 		protected CursorAdapterJ (Context context, ICursor cursor) { this.context = context; this.cursor = cursor; }
 
 		[Java ("bindView", "(Landroid/view/View;Landroid/content/Context;Landroid/database/Cursor;)V")]
-		public void BindView (View view, Context context, ICursor cursor) => throw new InvalidOperationException ("java.lang.AbstractMethodError: bindView in android/support/v4/widget/CursorAdapter");
+		public void BindView (View view, Context context, ICursor cursor) => throw Vm.AbstractMethodError ("bindView", "android/support/v4/widget/CursorAdapter");
 
 		[Java ("getCount", "()I")]
 		public int GetCount () => cursor?.Count ?? 0;

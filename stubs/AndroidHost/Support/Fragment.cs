@@ -20,7 +20,7 @@ namespace AndroidHost.Support
 		[Java ("<init>", "()V")]
 		public FragmentStatePagerAdapterJ () {}
 
-		static Exception Abstract (string method) => new InvalidOperationException ($"java.lang.AbstractMethodError: {method} in android/support/v4/app/FragmentStatePagerAdapter");
+		static Exception Abstract (string method) => Vm.AbstractMethodError (method, "android/support/v4/app/FragmentStatePagerAdapter");
 
 		[Java ("getCount", "()I")] public int GetCount () => throw Abstract ("getCount()I");
 		[Java ("getItem", "(I)Landroid/support/v4/app/Fragment;")] public object GetItem (int position) => throw Abstract ("getItem(I)Landroid/support/v4/app/Fragment;");

@@ -111,7 +111,7 @@ namespace AndroidHost.Support
 		[Java ("<init>", "()V")]
 		public TransportPerformerJ () {}
 
-		static Exception Abstract (string method) => new InvalidOperationException ($"java.lang.AbstractMethodError: {method} in android/support/v4/media/TransportPerformer");
+		static Exception Abstract (string method) => Vm.AbstractMethodError (method, "android/support/v4/media/TransportPerformer");
 
 		[Java ("onStart", "()V")] public void OnStart () => throw Abstract ("onStart()V");
 		[Java ("onStop", "()V")] public void OnStop () => throw Abstract ("onStop()V");

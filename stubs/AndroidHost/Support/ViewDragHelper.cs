@@ -25,7 +25,7 @@ namespace AndroidHost.Support
 		[Java ("getOrderedChildIndex", "(I)I")] public int GetOrderedChildIndex (int index) => index;
 		[Java ("getViewHorizontalDragRange", "(Landroid/view/View;)I")] public int GetViewHorizontalDragRange (View child) => 0;
 		[Java ("getViewVerticalDragRange", "(Landroid/view/View;)I")] public int GetViewVerticalDragRange (View child) => 0;
-		[Java ("tryCaptureView", "(Landroid/view/View;I)Z")] public bool TryCaptureView (View child, int pointerId) => throw new InvalidOperationException ("java.lang.AbstractMethodError: tryCaptureView in android/support/v4/widget/ViewDragHelper$Callback");
+		[Java ("tryCaptureView", "(Landroid/view/View;I)Z")] public bool TryCaptureView (View child, int pointerId) => throw Vm.AbstractMethodError ("tryCaptureView", "android/support/v4/widget/ViewDragHelper$Callback");
 		[Java ("clampViewPositionHorizontal", "(Landroid/view/View;II)I")] public int ClampViewPositionHorizontal (View child, int left, int dx) => 0;
 		[Java ("clampViewPositionVertical", "(Landroid/view/View;II)I")] public int ClampViewPositionVertical (View child, int top, int dy) => 0;
 	}
