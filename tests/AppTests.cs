@@ -150,6 +150,10 @@ public class AppTests
 		Assert.Equal ((2, 2L), (fragment.SelectedItemPosition, fragment.SelectedItemId));
 		Assert.True (fragment.ListView.PerformItemClick (new Android.Views.View (null), 1, 1));
 		Assert.Equal ("green#1", fragment.Clicked);
+
+		fragment.ListAdapter = new Android.Widget.ArrayAdapter (new [] { "cyan", "magenta" });
+		Assert.Equal ((-1, Android.Widget.ListView.InvalidRowId), (fragment.SelectedItemPosition, fragment.SelectedItemId));
+		Assert.Equal ("magenta", ((Android.Widget.TextView) fragment.ListView.GetChildAt (1)).Text);
 	}
 
 	[Fact]

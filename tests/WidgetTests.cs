@@ -49,51 +49,65 @@ public class WidgetTests
 		}
 	}
 
-	/// <summary>Plays the list: asks the adapter's Java side for the row view at a position ("getView" or "getDropDownView").</summary>
-	static View Row (CursorAdapter adapter, int position, string method = "getView")
+	/// <summary>Plays a spinner, which the stand-in has not: asks the adapter's Java side for the drop-down row view at a position.</summary>
+	static View DropDown (CursorAdapter adapter, int position)
 	{
-		var klass = JNIEnv.FindClass ("android/support/v4/widget/CursorAdapter");
-		var id = JNIEnv.GetMethodID (klass, method, "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;");
-		var list = new ListView (null);
-		return Java.Lang.Object.GetObject<View> (JNIEnv.CallObjectMethod (adapter.Handle, id, new JValue (position), new JValue (IntPtr.Zero), new JValue (list)), JniHandleOwnership.TransferLocalRef);
+		var id = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/support/v4/widget/CursorAdapter"), "getDropDownView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;");
+		return Java.Lang.Object.GetObject<View> (JNIEnv.CallObjectMethod (adapter.Handle, id, new JValue (position), new JValue (IntPtr.Zero), new JValue (new ListView (null))), JniHandleOwnership.TransferLocalRef);
 	}
 
-	static int Count (CursorAdapter adapter)
-		=> JNIEnv.CallIntMethod (adapter.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/support/v4/widget/CursorAdapter"), "getCount", "()I"));
+	class FruitList : Android.Support.V4.App.ListFragment {
+		public long Clicked;
 
-	static long ItemId (CursorAdapter adapter, int position)
-		=> JNIEnv.CallLongMethod (adapter.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/support/v4/widget/CursorAdapter"), "getItemId", "(I)J"), new JValue (position));
+		public override void OnListItemClick (ListView l, View v, int position, long id) => Clicked = id;
+	}
+
+	static string [] Texts (ListView list)
+	{
+		var texts = new string [list.ChildCount];
+		for (int i = 0; i < texts.Length; i++)
+			texts [i] = ((TextView) list.GetChildAt (i)).Text;
+		return texts;
+	}
 
 	[Fact]
-	public void EachCursorRowIsBoundByTheOverrideIntoAViewFromTheLayout ()
+	public void AListFragmentShowsEachCursorRowInAViewFromTheLayoutBoundByTheOverride ()
 	{
+		var fragment = new FruitList ();
 		var adapter = new Rows (App (), Fruit ());
-		Assert.Equal (3, Count (adapter));
-		var rows = new [] { Row (adapter, 0), Row (adapter, 1), Row (adapter, 2) };
-		Assert.All (rows, r => Assert.IsType<TextView> (r));
-		Assert.Equal (new [] { "apple x3", "pear x0", "plum x7" }, Array.ConvertAll (rows, r => ((TextView) r).Text));
-		Assert.Equal (12L, ItemId (adapter, 1));
+		fragment.ListAdapter = adapter;
+		var list = fragment.ListView;
+		Assert.Same (adapter, fragment.ListAdapter);
+		Assert.Equal (new [] { "apple x3", "pear x0", "plum x7" }, Texts (list));
+		Assert.Equal ((3, 3), (adapter.Bound, adapter.Count));
+		Assert.IsType<TextView> (list.GetChildAt (0));
+
+		fragment.SetSelection (1);
+		Assert.Equal (12L, fragment.SelectedItemId);
+		Assert.True (list.PerformItemClick (list.GetChildAt (2), 2, adapter.GetItemId (2)));
+		Assert.Equal (13L, fragment.Clicked);
 	}
 
 	[Fact]
 	public void ChangedResourcesMakeTheRowAndDropDownViewsFromTheNewLayouts ()
 	{
 		var adapter = new Rows (App (), Fruit (), autoRequery: false);
-		Assert.IsType<TextView> (Row (adapter, 0, "getDropDownView"));
+		Assert.IsType<TextView> (DropDown (adapter, 0));
 		adapter.SetViewResource (BigRowLayout);
 		adapter.SetDropDownViewResource (DropDownLayout);
-		Assert.Equal ("pear x0", ((BigRow) Row (adapter, 1)).Text);
-		Assert.Equal ("plum x7", ((DropDownRow) Row (adapter, 2, "getDropDownView")).Text);
+		var list = new ListView (null) { Adapter = adapter };
+		Assert.Equal ("pear x0", ((BigRow) list.GetChildAt (1)).Text);
+		Assert.Equal ("plum x7", ((DropDownRow) DropDown (adapter, 2)).Text);
 	}
 
 	[Fact]
 	public void ARowPastTheCursorsEndIsNotMade ()
 	{
 		var adapter = new Rows (App (), Fruit (), flags: 2);
-		var e = Assert.Throws<InvalidOperationException> (() => Row (adapter, 3));
+		var e = Assert.Throws<InvalidOperationException> (() => adapter.GetView (3, null, new ListView (null)));
 		Assert.Contains ("couldn't move cursor to position 3", e.Message);
 		Assert.Equal (0, adapter.Bound);
-		Assert.Equal (0L, ItemId (adapter, 3));
+		Assert.Equal (0L, adapter.GetItemId (3));
 	}
 
 	/// <summary>A slider: each child may be dragged sideways between 0 and 100; a released child slides back to 0.</summary>

@@ -1,7 +1,8 @@
 /*
- * Binds the support CursorAdapter, the abstract base of ResourceCursorAdapter: for each cursor row
- * the Java side asks newView for a row view and then bindView to fill it. Both are abstract here;
- * their static Get...Handler methods, named by the Register attributes, build and cache the
+ * Binds the support CursorAdapter, the abstract base of ResourceCursorAdapter: a list adapter whose
+ * Count, GetItemId and GetView call the Java side, so a list asks it for its rows. For each cursor
+ * row the Java side asks newView for a row view and then bindView to fill it. Both are abstract
+ * here; their static Get...Handler methods, named by the Register attributes, build and cache the
  * delegates whose n_ methods let Java reach a managed subclass's overrides.
  */
 #pragma warning disable 1591
@@ -11,7 +12,7 @@ using Android.Runtime;
 
 namespace Android.Support.V4.Widget {
 	[global::Android.Runtime.Register ("android/support/v4/widget/CursorAdapter", DoNotGenerateAcw=true)]
-	public abstract class CursorAdapter : global::Java.Lang.Object {
+	public abstract class CursorAdapter : global::Java.Lang.Object, global::Android.Widget.IListAdapter {
 
 		/// <summary>
 		/// Holds the JNI class reference once class_ref has looked it up; the new modifier hides
@@ -38,6 +39,41 @@ namespace Android.Support.V4.Widget {
 		/// </summary>
 		protected CursorAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		static IntPtr id_getCount;
+		public int Count {
+			[Register ("getCount", "()I", "")]
+			get {
+				if (id_getCount == IntPtr.Zero)
+					id_getCount = JNIEnv.GetMethodID (class_ref, "getCount", "()I");
+				return JNIEnv.CallIntMethod (Handle, id_getCount);
+			}
+		}
+
+		static IntPtr id_getItemId_I;
+		/// <summary>
+		/// The row's id, read by the Java side from the cursor's _id column.
+		/// </summary>
+		[Register ("getItemId", "(I)J", "")]
+		public long GetItemId (int position)
+		{
+			if (id_getItemId_I == IntPtr.Zero)
+				id_getItemId_I = JNIEnv.GetMethodID (class_ref, "getItemId", "(I)J");
+			return JNIEnv.CallLongMethod (Handle, id_getItemId_I, new JValue (position));
+		}
+
+		static IntPtr id_getView_ILandroid_view_View_Landroid_view_ViewGroup_;
+		/// <summary>
+		/// The row's view, made by newView unless convertView is given and filled by bindView; the
+		/// wrapper takes the returned local reference.
+		/// </summary>
+		[Register ("getView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", "")]
+		public global::Android.Views.View GetView (int position, global::Android.Views.View convertView, global::Android.Views.ViewGroup parent)
+		{
+			if (id_getView_ILandroid_view_View_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_getView_ILandroid_view_View_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "getView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;");
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getView_ILandroid_view_View_Landroid_view_ViewGroup_, new JValue (position), new JValue (convertView), new JValue (parent)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_newView_Landroid_content_Context_Landroid_database_Cursor_Landroid_view_ViewGroup_;

@@ -77,6 +77,7 @@ namespace Android.Views
 		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => children [index];
 		public void AddView (View child) => children.Add (child);
+		public void RemoveAllViews () => children.Clear ();
 	}
 
 	/// <summary>A touch: its action, where it is in the view's coordinates, its pointer and when it happened.</summary>

@@ -12,6 +12,7 @@ namespace Android.Widget
 	public interface IListAdapter : IJavaObject {
 		int Count { get; }
 		long GetItemId (int position);
+		View GetView (int position, View convertView, ViewGroup parent);
 	}
 
 	/// <summary>An adapter over a list of items, each with its position as its id.</summary>
@@ -22,6 +23,7 @@ namespace Android.Widget
 		public IList<string> Items { get; }
 		public int Count => Items.Count;
 		public long GetItemId (int position) => position;
+		public View GetView (int position, View convertView, ViewGroup parent) => new TextView (parent?.Context) { Text = Items [position] };
 	}
 
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
@@ -31,14 +33,30 @@ namespace Android.Widget
 		public string Text { get; set; }
 	}
 
-	/// <summary>A list of an adapter's rows, with a selection, an item click listener and a view shown while it is empty.</summary>
+	/// <summary>
+	/// A list of an adapter's rows (its children, each made by the adapter's GetView), with a
+	/// selection, an item click listener and a view shown while it is empty.
+	/// </summary>
 	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
 	public class ListView : ViewGroup {
 		public const long InvalidRowId = long.MinValue;
 
 		public ListView (Context context) : base (context) {}
 
-		public IListAdapter Adapter { get; set; }
+		IListAdapter adapter;
+
+		/// <summary>A new adapter clears the selection and lays out the list: a row view of the adapter's for each row.</summary>
+		public IListAdapter Adapter {
+			get => adapter;
+			set {
+				adapter = value;
+				SelectedItemPosition = -1;
+				RemoveAllViews ();
+				for (int i = 0; i < (value?.Count ?? 0); i++)
+					AddView (value.GetView (i, null, this));
+			}
+		}
+
 		public View EmptyView { get; set; }
 		public Action<View, int, long> OnItemClickListener { get; set; }
 		public int SelectedItemPosition { get; private set; } = -1;

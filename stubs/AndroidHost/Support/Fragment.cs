@@ -47,7 +47,7 @@ namespace AndroidHost.Support
 	[JavaClass ("android/support/v4/app/ListFragment")]
 	public class ListFragmentJ : FragmentJ {
 		ListView list;
-		IListAdapter adapter;
+		object adapter;
 
 		[Java ("<init>", "()V")]
 		public ListFragmentJ () {}
@@ -56,7 +56,7 @@ namespace AndroidHost.Support
 		{
 			if (list != null)
 				return list;
-			list = new ListView (null) { Adapter = adapter, Visible = adapter != null };
+			list = new ListView (null) { Adapter = ListAdapter, Visible = adapter != null };
 			list.OnItemClickListener = (view, position, id) =>
 				Vm.Invoke (this, "onListItemClick", "(Landroid/widget/ListView;Landroid/view/View;IJ)V", list, view, position, id);
 			return list;
@@ -65,19 +65,23 @@ namespace AndroidHost.Support
 		[Java ("onListItemClick", "(Landroid/widget/ListView;Landroid/view/View;IJ)V")]
 		public void OnListItemClick (ListView l, View v, int position, long id) {}
 
+		/// <summary>The adapter as the list uses it: a framework adapter itself, else the managed peer of the Java one.</summary>
+		IListAdapter ListAdapter => adapter == null ? null : (IListAdapter) Vm.PeerOf (adapter);
+
 		/// <summary>Shows the list once it first has an adapter.</summary>
 		[Java ("setListAdapter", "(Landroid/widget/ListAdapter;)V")]
-		public void SetListAdapter (IListAdapter adapter)
+		public void SetListAdapter (object adapter)
 		{
 			bool had = this.adapter != null;
+			EnsureList ();
 			this.adapter = adapter;
-			EnsureList ().Adapter = adapter;
+			list.Adapter = ListAdapter;
 			if (!had && adapter != null)
 				list.Visible = true;
 		}
 
 		[Java ("getListAdapter", "()Landroid/widget/ListAdapter;")]
-		public IListAdapter GetListAdapter () => adapter;
+		public object GetListAdapter () => adapter;
 
 		[Java ("getListView", "()Landroid/widget/ListView;")]
 		public ListView GetListView () => EnsureList ();
