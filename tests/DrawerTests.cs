@@ -33,12 +33,15 @@ public class DrawerTests
 
 	class Toggle : ActionBarDrawerToggle {
 		public readonly List<float> Slides = new List<float> ();
+		/// <summary>The type whose n_ connector called the override last.</summary>
+		public System.Type Connector;
 
 		public Toggle (Activity activity, DrawerLayout layout) : base (activity, layout, DrawerImage, OpenText, CloseText) {}
 
 		public override void OnDrawerSlide (View drawerView, float slideOffset)
 		{
 			Slides.Add (slideOffset);
+			Connector = new System.Diagnostics.StackFrame (1).GetMethod ().DeclaringType;
 			base.OnDrawerSlide (drawerView, slideOffset);
 		}
 	}
@@ -58,6 +61,7 @@ public class DrawerTests
 		Assert.False (layout.IsDrawerVisible (drawer));
 		Android.OS.Looper.MainLooper.RunPending ();
 		Assert.Equal (new [] { 0.25f, 0.5f, 0.75f, 1f }, toggle.Slides);
+		Assert.Equal (typeof (ActionBarDrawerToggle), toggle.Connector);
 		Assert.True (layout.IsDrawerOpen (drawer));
 		Assert.Equal ((1f, "drawer open"), (Position (bar.HomeAsUpIndicator), bar.HomeActionContentDescription));
 

@@ -16,7 +16,7 @@ public class MediaTests
 		public override void OnStart () => Playing = true;
 		public override void OnPause () => Playing = false;
 		public override void OnStop () { Playing = false; Position = 0; }
-		public override void OnSeekTo (long pos) => Position = pos;
+		public override void OnSeekTo (long pos) => Position = pos >= 0 ? pos : throw new System.ArgumentOutOfRangeException (nameof (pos));
 		public override bool OnIsPlaying () => Playing;
 		public override long OnGetDuration () => 60000;
 		public override long OnGetCurrentPosition () => Position;
@@ -54,6 +54,9 @@ public class MediaTests
 		Assert.True (mediator.IsPlaying);
 		Assert.Equal (30000, mediator.CurrentPosition);
 		Assert.Equal (60000, mediator.Duration);
+		int refs = AndroidHost.Vm.LiveRefs;
+		Assert.Throws<System.ArgumentOutOfRangeException> (() => mediator.SeekTo (-5));
+		Assert.Equal ((refs, 30000L), (AndroidHost.Vm.LiveRefs, mediator.CurrentPosition));
 		Assert.Equal (1, listener.Playing);
 		Assert.Same (mediator, listener.Last);
 

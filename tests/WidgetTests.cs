@@ -188,6 +188,12 @@ public class WidgetTests
 		Assert.True (helper.SmoothSlideViewTo (right, 300, 0));
 		helper.Abort ();
 		Assert.Equal ((300, ViewDragHelper.StateIdle), (right.Left, helper.ViewDragState));
+
+		// An abort ends a drag too.
+		helper.CaptureChildView (right, 0);
+		helper.Abort ();
+		Assert.Equal ((ViewDragHelper.StateIdle, "state 0"), (helper.ViewDragState, slider.Events [^1]));
+		Assert.Null (helper.CapturedView);
 	}
 
 	[Fact]

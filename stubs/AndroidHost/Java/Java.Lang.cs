@@ -84,12 +84,7 @@ namespace Java.Lang
 			}
 			type ??= Invoker (wanted) ?? throw new InvalidCastException ($"Unable to convert instance of type '{Vm.ClassOfObject (obj).Name}' to type '{wanted}'.");
 			var ctor = type.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
-			try {
-				return (IJavaObject) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
-			} catch (TargetInvocationException e) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			return (IJavaObject) Vm.Unwrapped (() => ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer }));
 		}
 
 		static Type Invoker (Type t)

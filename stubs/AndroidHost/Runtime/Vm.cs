@@ -221,8 +221,14 @@ namespace AndroidHost
 		{
 			var ps = body.GetParameters ();
 			var converted = args.Select ((a, i) => ToParameter (a, ps [i].ParameterType)).ToArray ();
+			return Unwrapped (() => body is ConstructorInfo ctor ? ctor.Invoke (target, converted) : body.Invoke (target, converted));
+		}
+
+		/// <summary>Runs a reflective call; an exception that the callee throws reaches the caller as it was thrown.</summary>
+		public static object Unwrapped (Func<object> call)
+		{
 			try {
-				return body is ConstructorInfo ctor ? ctor.Invoke (target, converted) : body.Invoke (target, converted);
+				return call ();
 			} catch (TargetInvocationException e) {
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 				throw;
@@ -274,9 +280,13 @@ namespace AndroidHost
 			jniArgs [1] = Local (target);
 			for (int i = 0; i < args.Length; i++)
 				jniArgs [i + 2] = types [i] [0] is 'L' or '[' ? Local (args [i]) : args [i];
-			var result = connector.DynamicInvoke (jniArgs);
-			foreach (var h in refs)
-				DeleteRef (h);
+			object result;
+			try {
+				result = Unwrapped (() => connector.DynamicInvoke (jniArgs));
+			} finally {
+				foreach (var h in refs)
+					DeleteRef (h);
+			}
 			if (ret [0] is 'L' or '[') {
 				var h = (IntPtr) result;
 				var o = Resolve (h);
@@ -314,7 +324,8 @@ namespace AndroidHost
 		/// <summary>
 		/// Ties the Java object to the managed type that it stands for: every Java method that a
 		/// managed type overrides, or a Java interface method that it implements, is sent through the
-		/// connector named in that member's Register attribute.
+		/// connector named in that member's Register attribute. A method that a bound class of the type
+		/// declares keeps that class's connector; an interface's connector serves the rest.
 		/// </summary>
 		public static void RegisterNatives (object javaObject, Type managed)
 		{
@@ -335,7 +346,7 @@ namespace AndroidHost
 					if (IsBound (map.TargetMethods [i].DeclaringType))
 						continue;
 					var attr = RegisterOf (map.InterfaceMethods [i]);
-					if (attr != null)
+					if (attr != null && !table.ContainsKey (attr.Name + attr.Signature))
 						table [attr.Name + attr.Signature] = Connector (attr.Connector, iface);
 				}
 			}

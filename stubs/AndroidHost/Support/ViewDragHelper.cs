@@ -319,15 +319,17 @@ namespace AndroidHost.Support
 			initialEdgesTouched = edgeDragsInProgress = edgeDragsLocked = 0;
 		}
 
-		/// <summary>Cancels the touch and ends a settle at once, with the child at its target.</summary>
+		/// <summary>
+		/// Cancels the touch and ends all motion: a settle ends at once with the child at its target,
+		/// and the helper goes idle with nothing captured.
+		/// </summary>
 		[Java ("abort", "()V")]
 		public void Abort ()
 		{
 			Cancel ();
-			if (dragState == StateSettling) {
+			if (dragState == StateSettling)
 				MoveCaptured (settleFinalLeft, settleFinalTop);
-				SetDragState (StateIdle);
-			}
+			SetDragState (StateIdle);
 		}
 
 		[Java ("settleCapturedViewAt", "(II)Z")]
