@@ -56,7 +56,7 @@ namespace AndroidHost.Support
 		{
 			if (list != null)
 				return list;
-			list = new ListView (null) { Adapter = ListAdapter, Visible = adapter != null };
+			list = new ListView (null) { Visible = false };
 			list.OnItemClickListener = (view, position, id) =>
 				Vm.Invoke (this, "onListItemClick", "(Landroid/widget/ListView;Landroid/view/View;IJ)V", list, view, position, id);
 			return list;
