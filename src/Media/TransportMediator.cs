@@ -401,41 +401,41 @@ namespace Android.Support.V4.Media {
 		/// &amp; FlagKeyMediaPause = 16, which is non-zero.
 		/// </summary>
 		[Register ("FLAG_KEY_MEDIA_FAST_FORWARD")]
-		public const int FlagKeyMediaFastForward = (int) 64;
+		public const int FlagKeyMediaFastForward = 64;
 	
 		[Register ("FLAG_KEY_MEDIA_NEXT")]
-		public const int FlagKeyMediaNext = (int) 128;
+		public const int FlagKeyMediaNext = 128;
 	
 		[Register ("FLAG_KEY_MEDIA_PAUSE")]
-		public const int FlagKeyMediaPause = (int) 16;
+		public const int FlagKeyMediaPause = 16;
 	
 		[Register ("FLAG_KEY_MEDIA_PLAY")]
-		public const int FlagKeyMediaPlay = (int) 4;
+		public const int FlagKeyMediaPlay = 4;
 	
 		[Register ("FLAG_KEY_MEDIA_PLAY_PAUSE")]
-		public const int FlagKeyMediaPlayPause = (int) 8;
+		public const int FlagKeyMediaPlayPause = 8;
 	
 		[Register ("FLAG_KEY_MEDIA_PREVIOUS")]
-		public const int FlagKeyMediaPrevious = (int) 1;
+		public const int FlagKeyMediaPrevious = 1;
 	
 		[Register ("FLAG_KEY_MEDIA_REWIND")]
-		public const int FlagKeyMediaRewind = (int) 2;
+		public const int FlagKeyMediaRewind = 2;
 	
 		[Register ("FLAG_KEY_MEDIA_STOP")]
-		public const int FlagKeyMediaStop = (int) 32;
+		public const int FlagKeyMediaStop = 32;
 	
 		/// <summary>
 		/// Unlike the FLAG values, these are not single bits: 126 | 127 = 127, so OR-ing them loses
 		/// which one was present.
 		/// </summary>
 		[Register ("KEYCODE_MEDIA_PAUSE")]
-		public const int KeycodeMediaPause = (int) 127;
+		public const int KeycodeMediaPause = 127;
 	
 		[Register ("KEYCODE_MEDIA_PLAY")]
-		public const int KeycodeMediaPlay = (int) 126;
+		public const int KeycodeMediaPlay = 126;
 	
 		[Register ("KEYCODE_MEDIA_RECORD")]
-		public const int KeycodeMediaRecord = (int) 130;
+		public const int KeycodeMediaRecord = 130;
 
 		/// <summary>
 		/// Callback delegate for destroy, using the no-result Action shape.

@@ -783,22 +783,22 @@ namespace Android.Support.V4.Widget {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='AutoScrollHelper']/field[@name='EDGE_TYPE_INSIDE']"
 		[Register ("EDGE_TYPE_INSIDE")]
-		public const int EdgeTypeInside = (int) 0;
+		public const int EdgeTypeInside = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='AutoScrollHelper']/field[@name='EDGE_TYPE_INSIDE_EXTEND']"
 		[Register ("EDGE_TYPE_INSIDE_EXTEND")]
-		public const int EdgeTypeInsideExtend = (int) 1;
+		public const int EdgeTypeInsideExtend = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='AutoScrollHelper']/field[@name='EDGE_TYPE_OUTSIDE']"
 		[Register ("EDGE_TYPE_OUTSIDE")]
-		public const int EdgeTypeOutside = (int) 2;
+		public const int EdgeTypeOutside = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='AutoScrollHelper']/field[@name='NO_MAX']"
 		[Register ("NO_MAX")]
-		public const float NoMax = (float) 3.4028235E+38;
+		public const float NoMax = float.MaxValue;
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='AutoScrollHelper']/field[@name='NO_MIN']"
 		[Register ("NO_MIN")]
-		public const float NoMin = (float) 0;
+		public const float NoMin = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='AutoScrollHelper']/field[@name='RELATIVE_UNSPECIFIED']"
 		[Register ("RELATIVE_UNSPECIFIED")]
-		public const float RelativeUnspecified = (float) 0;
+		public const float RelativeUnspecified = 0;
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.widget']/class[@name='AutoScrollHelper.ClampedScroller']"
 		[global::Android.Runtime.Register ("android/support/v4/widget/AutoScrollHelper$ClampedScroller", DoNotGenerateAcw=true)]
 		public class ClampedScroller : global::Java.Lang.Object {

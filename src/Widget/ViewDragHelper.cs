@@ -18,51 +18,51 @@ namespace Android.Support.V4.Widget {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='DIRECTION_ALL']"
 		[Register ("DIRECTION_ALL")]
-		public  const int DirectionAll = (int) 3;
+		public const int DirectionAll = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='DIRECTION_HORIZONTAL']"
 		[Register ("DIRECTION_HORIZONTAL")]
-		public  const int DirectionHorizontal = (int) 1;
+		public const int DirectionHorizontal = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='DIRECTION_VERTICAL']"
 		[Register ("DIRECTION_VERTICAL")]
-		public  const int DirectionVertical = (int) 2;
+		public const int DirectionVertical = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='EDGE_ALL']"
 		[Register ("EDGE_ALL")]
-		public  const int EdgeAll = (int) 15;
+		public const int EdgeAll = 15;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='EDGE_BOTTOM']"
 		[Register ("EDGE_BOTTOM")]
-		public  const int EdgeBottom = (int) 8;
+		public const int EdgeBottom = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='EDGE_LEFT']"
 		[Register ("EDGE_LEFT")]
-		public  const int EdgeLeft = (int) 1;
+		public const int EdgeLeft = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='EDGE_RIGHT']"
 		[Register ("EDGE_RIGHT")]
-		public  const int EdgeRight = (int) 2;
+		public const int EdgeRight = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='EDGE_TOP']"
 		[Register ("EDGE_TOP")]
-		public  const int EdgeTop = (int) 4;
+		public const int EdgeTop = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='INVALID_POINTER']"
 		[Register ("INVALID_POINTER")]
-		public  const int InvalidPointer = (int) -1;
+		public const int InvalidPointer = -1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='STATE_DRAGGING']"
 		[Register ("STATE_DRAGGING")]
-		public  const int StateDragging = (int) 1;
+		public const int StateDragging = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='STATE_IDLE']"
 		[Register ("STATE_IDLE")]
-		public  const int StateIdle = (int) 0;
+		public const int StateIdle = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ViewDragHelper']/field[@name='STATE_SETTLING']"
 		[Register ("STATE_SETTLING")]
-		public  const int StateSettling = (int) 2;
+		public const int StateSettling = 2;
 		/// <summary>
 		/// Cached JNI reference to the Java helper class. FindClass receives it by ref, fills it on
 		/// the first call and returns the stored value afterwards, so the class lookup happens once
